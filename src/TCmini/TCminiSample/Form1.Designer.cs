@@ -233,7 +233,7 @@ namespace LaserMarkerSample
             this._btnDelete.TabIndex = 8;
             this._btnDelete.Text = "Delete";
             this._btnDelete.UseVisualStyleBackColor = true;
-            this._btnDelete.Click += new System.EventHandler(this._btnReset_Click);
+            this._btnDelete.Click += new System.EventHandler(this._btnDelete_Click);
             // 
             // _btnAdd
             // 
@@ -243,7 +243,7 @@ namespace LaserMarkerSample
             this._btnAdd.TabIndex = 7;
             this._btnAdd.Text = "Add";
             this._btnAdd.UseVisualStyleBackColor = true;
-            this._btnAdd.Click += new System.EventHandler(this._btnSet_Click);
+            this._btnAdd.Click += new System.EventHandler(this._btnAdd_Click);
             // 
             // _nudRegisterAddress
             // 

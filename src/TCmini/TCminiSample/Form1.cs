@@ -93,7 +93,7 @@ namespace LaserMarkerSample
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void _btnSet_Click(object sender, EventArgs e)
+        private void _btnAdd_Click(object sender, EventArgs e)
         {
             string varName = "";
 
@@ -187,7 +187,7 @@ namespace LaserMarkerSample
             }
         }
 
-        private void _btnReset_Click(object sender, EventArgs e)
+        private void _btnDelete_Click(object sender, EventArgs e)
         {
             if (!object.ReferenceEquals(_var, null))
             {
